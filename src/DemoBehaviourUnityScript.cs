@@ -4,6 +4,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class DemoBehaviourUnityScript : MonoBehaviour
 {
+	public List<string> wishlist;
+	public List<Vector2> points;
 	
 	public DemoBehaviourUnityScript()
 	{

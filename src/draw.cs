@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class draw : MonoBehaviour
 {
+    public float depth;
+    public GameObject pencil;
 
     public draw()
     {

@@ -3,6 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public partial class drawback : MonoBehaviour
 {
+    public float depth;
 
     public drawback()
     {
