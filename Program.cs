@@ -10,9 +10,9 @@ foreach (string arg in args)
 {
 	string[] a = arg.Split(',');
 	Input.Frame(float.Parse(a[0]), float.Parse(a[1]), a[2] == "1");
-	pen.FixedUpdate();
 	pen.Update();
 	if (Object.scene.Contains(back))
 		back.Update();
+	pen.LateUpdate();
 	System.Console.WriteLine($"draw {pen.transform.position} drawback {back.transform.position} scene {Object.scene.Count}");
 }

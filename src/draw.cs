@@ -25,7 +25,7 @@ public partial class draw : MonoBehaviour
         this.transform.position = worldPos;
     }
 
-    public virtual void FixedUpdate()
+    public virtual void LateUpdate()
     {
         // Each press leaves a pencil copy where the object is.
         if (Input.GetMouseButtonDown(0))

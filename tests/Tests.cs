@@ -8,9 +8,9 @@ public class Tests
 	{
 		Object.scene.Clear();
 		draw pen = new draw { pencil = new GameObject() };
-		Input.Frame(3, 4, false); pen.FixedUpdate(); pen.Update();
-		Input.Frame(3, 4, true); pen.FixedUpdate(); pen.Update();
-		Input.Frame(5, 6, true); pen.FixedUpdate(); pen.Update();
+		Input.Frame(0, 0, false); pen.Update(); pen.LateUpdate();
+		Input.Frame(3, 4, true); pen.Update(); pen.LateUpdate();
+		Input.Frame(5, 6, true); pen.Update(); pen.LateUpdate();
 		Assert.Equal(new Vector3(3, 4, 10), Assert.Single(Object.scene).transform.position);
 	}
 
